@@ -1,0 +1,1 @@
+<%@ Application Inherits="landingpagetest.Global" Language="C#" %>
