@@ -25,7 +25,7 @@ namespace landingpagetest
             email.Text = "";
         }
 
-        private string conn = "Data Source= den1.mysql4.gear.host; Database=landingpagetest; User ID=landingpagetest; Password='YOUR_PASSWORD'";
+        private string conn = System.Configuration.ConfigurationManager.ConnectionStrings["conn"].ConnectionString;
 
         private void submit()
         {
