@@ -13,7 +13,7 @@ post() {
 check "form has name" 'name="name"'; check "form has email" 'name="email"'; check "form has button" 'name="submits"'
 who="Ann $$"
 post "$who" ann@example.com
-check "alert" "alert('Data has been Submitted!')"; check "boxes cleared" 'name="name" id="name" />'
+check "alert" "alert('Data has been Submitted!')"; check "name cleared" 'name="name" id="name" />'; check "email cleared" 'name="email" id="email" />'
 page=$(mysql -N -e 'select name, email from landingpagetest.test'); check "row stored" "^$who	ann@example.com$"
 post "" not-an-email
 check "name required" 'Name is required'; check "email format" 'Invalid email format'
