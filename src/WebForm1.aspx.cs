@@ -32,10 +32,10 @@ namespace landingpagetest
             string Name = name.Text;
             string Email = email.Text;
 
-            MySqlConnection cnn = new MySqlConnection(conn);
+            using MySqlConnection cnn = new MySqlConnection(conn);
             cnn.Open();
 
-            MySqlCommand cda = cnn.CreateCommand();
+            using MySqlCommand cda = cnn.CreateCommand();
             cda.CommandType = System.Data.CommandType.Text;
             // Values bind by parameter, never spliced into the SQL text; the insert relies on
             // column order in test.

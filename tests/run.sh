@@ -12,9 +12,10 @@ post() {
 }
 check "form has name" 'name="name"'; check "form has email" 'name="email"'; check "form has button" 'name="submits"'
 who="Ann $$"
-post "$who" ann@example.com
+for i in 1 2 3; do post "$who" ann@example.com; done
 check "alert" "alert('Data has been Submitted!')"; check "name cleared" 'name="name" id="name" />'; check "email cleared" 'name="email" id="email" />'
 page=$(mysql -N -e 'select name, email from landingpagetest.test'); check "row stored" "^$who	ann@example.com$"
+page=$(mysql -N -e "select count(*) from information_schema.processlist where user='landingpagetest'"); check "connection released" '^1$'
 post "" not-an-email
 check "name required" 'Name is required'; check "email format" 'Invalid email format'
 nginx -p "$PWD" -c nginx.conf -s stop 2>/dev/null; pkill -f fastcgi-mono-server4
