@@ -20,6 +20,7 @@ namespace landingpagetest
         /// </summary>
         protected void submit_Click(object sender, EventArgs e)
         {
+            if (!IsValid) return;
             submit();
             name.Text = "";
             email.Text = "";
