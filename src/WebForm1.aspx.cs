@@ -30,9 +30,6 @@ namespace landingpagetest
 
         private void submit()
         {
-            string Name = name.Text;
-            string Email = email.Text;
-
             using MySqlConnection cnn = new MySqlConnection(conn);
             cnn.Open();
 
@@ -41,8 +38,8 @@ namespace landingpagetest
             // Values bind by parameter, never spliced into the SQL text; the insert relies on
             // column order in test.
             cda.CommandText = "insert into test values(@name, @email)";
-            cda.Parameters.AddWithValue("@name", Name);
-            cda.Parameters.AddWithValue("@email", Email);
+            cda.Parameters.AddWithValue("@name", name.Text);
+            cda.Parameters.AddWithValue("@email", email.Text);
             cda.ExecuteNonQuery();
             
             // Shows an alert once the page reloads; skipped if the insert throws.
